@@ -842,6 +842,7 @@ namespace Erp.UI.App.CarrierEntry
 		[STAThread()]
         static void Main() 
         {
+            new Ice.Lib.App.Launch().Run();
         }
         
         /// <summary>

@@ -1,0 +1,133 @@
+// Stand-in for the control suite's grid (Infragistics.Win.UltraWinGrid), which no registry serves:
+// a DataGridView that shows its bound table's columns. The designer's bands and columns are kept.
+// BeforeRowInsert is raised when the user starts a new row, BeforeRowsDeleted when the user deletes
+// rows; both honour Cancel.
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinGrid
+{
+	public enum UpdateMode
+	{
+		OnRowChangeOrLostFocus,
+		OnCellChangeOrLostFocus
+	}
+
+	public enum HeaderClickAction
+	{
+		Default,
+		SortSingle
+	}
+
+	public enum ViewStyle
+	{
+		MultiBand,
+		SingleBand
+	}
+
+	public enum ViewStyleBand
+	{
+		Vertical,
+		OutlookGroupBy
+	}
+
+	public class BeforeRowInsertEventArgs : CancelEventArgs
+	{
+	}
+
+	public class BeforeRowsDeletedEventArgs : CancelEventArgs
+	{
+	}
+
+	public delegate void BeforeRowInsertEventHandler(object sender, BeforeRowInsertEventArgs e);
+
+	public delegate void BeforeRowsDeletedEventHandler(object sender, BeforeRowsDeletedEventArgs e);
+
+	public class ColumnHeader
+	{
+		public int VisiblePosition { get; set; }
+	}
+
+	public class UltraGridColumn
+	{
+		public UltraGridColumn(string key)
+		{
+			Key = key;
+		}
+
+		public string Key { get; }
+
+		public ColumnHeader Header { get; } = new ColumnHeader();
+
+		public bool Hidden { get; set; }
+
+		public int Width { get; set; }
+	}
+
+	public class UltraGridBand
+	{
+		public UltraGridBand(string key, int parentIndex)
+		{
+			Key = key;
+		}
+
+		public string Key { get; }
+
+		public List<object> Columns { get; } = new List<object>();
+	}
+
+	public class UltraGridOverride
+	{
+		public HeaderClickAction HeaderClickAction { get; set; }
+	}
+
+	public class UltraGridLayout
+	{
+		public List<UltraGridBand> BandsSerializer { get; } = new List<UltraGridBand>();
+
+		public int MaxBandDepth { get; set; }
+
+		public UltraGridOverride Override { get; } = new UltraGridOverride();
+
+		public ViewStyle ViewStyle { get; set; }
+
+		public ViewStyleBand ViewStyleBand { get; set; }
+	}
+
+	/// <summary>
+	/// The grid.
+	/// </summary>
+	public class UltraGrid : DataGridView
+	{
+		public UltraGridLayout DisplayLayout { get; } = new UltraGridLayout();
+
+		public UpdateMode UpdateMode { get; set; }
+
+		public event BeforeRowInsertEventHandler BeforeRowInsert;
+
+		public event BeforeRowsDeletedEventHandler BeforeRowsDeleted;
+
+		/// <summary>
+		/// Starting to edit the grid's new row is starting a new row.
+		/// </summary>
+		protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+		{
+			if (e.RowIndex == NewRowIndex && BeforeRowInsert != null)
+			{
+				BeforeRowInsertEventArgs args = new BeforeRowInsertEventArgs();
+				BeforeRowInsert(this, args);
+				e.Cancel = args.Cancel;
+			}
+			base.OnCellBeginEdit(e);
+		}
+
+		protected override void OnUserDeletingRow(DataGridViewRowCancelEventArgs e)
+		{
+			BeforeRowsDeletedEventArgs args = new BeforeRowsDeletedEventArgs();
+			BeforeRowsDeleted?.Invoke(this, args);
+			e.Cancel = args.Cancel;
+			base.OnUserDeletingRow(e);
+		}
+	}
+}
