@@ -37,6 +37,69 @@ namespace CarrierEntry.Tests
 			Application.DoEvents();
 		}
 
+		/// <summary>Opens a tab of MainPanel: "Detail" or "List".</summary>
+		public void Tab(string text)
+		{
+			TabControl tabs = (TabControl)Find<Control>("listPanel1").Parent.Parent;
+			tabs.SelectedTab = tabs.TabPages.Cast<TabPage>().Single(page => page.Text == text);
+			Application.DoEvents();
+		}
+
+		/// <summary>Types into the control and leaves it, as Tab would.</summary>
+		public bool Type(string name, string text)
+		{
+			Find<Control>(name).Text = text;
+			return Form.ValidateChildren();
+		}
+
+		/// <summary>New, the ID, the description, Save.</summary>
+		public void Add(string id, string description)
+		{
+			Click("NewTool");
+			Type("txtKeyField", id);
+			Type("txtDescription", description);
+			Click("SaveTool");
+		}
+
+		public string Status
+		{
+			get { return ((Infragistics.Win.UltraWinStatusBar.UltraStatusBar)Find<Control>("baseStatusBar")).Panels["sbpStatus"].Text; }
+		}
+
+		public TreeView Tree
+		{
+			get { return Find<Ice.Lib.Framework.EpiTreeViewPanel>("epiTreeViewPanel1").EpiTreeView; }
+		}
+
+		/// <summary>The rows of the List tab's grid.</summary>
+		public System.Collections.Generic.List<string> Listed
+		{
+			get
+			{
+				return Find<DataGridView>("grdList").Rows.Cast<DataGridViewRow>().Where(row => !row.IsNewRow)
+					.Select(row => row.Cells["Carrier"].Value.ToString()).ToList();
+			}
+		}
+
+		/// <summary>Answers the next modal dialog: picks these rows of its grid, then OK; none, Cancel.</summary>
+		public static void Answer(params int[] rows)
+		{
+			Timer timer = new Timer { Interval = 50 };
+			timer.Tick += (sender, e) =>
+			{
+				Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.Modal);
+				if (dialog == null)
+					return;
+				timer.Dispose();
+				DataGridView grid = (DataGridView)dialog.Controls.Find("grdSearch", true).Single();
+				grid.ClearSelection();
+				foreach (int row in rows)
+					grid.Rows[row].Selected = true;
+				((Button)dialog.Controls.Find(rows.Length > 0 ? "btnOK" : "btnCancel", true).Single()).PerformClick();
+			};
+			timer.Start();
+		}
+
 		public ToolStripItem Tool(string key)
 		{
 			return Form.Controls.Find("_VelvoraForm_Toolbars_Dock_Area_Top", true).Single().Controls.Cast<ToolStrip>()

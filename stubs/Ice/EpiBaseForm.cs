@@ -73,7 +73,7 @@ namespace Ice.Lib.Framework
 					break;
 				case "SaveTool":
 					// A key typed but not yet left is validated first, as leaving it would.
-					if (Validate())
+					if (ValidateChildren())
 						OnClickSave();
 					break;
 				case "DeleteTool":

@@ -288,6 +288,7 @@ namespace Ice.Lib.Framework
 	{
 		private EpiDataView view;
 		private string column;
+		private bool filling;
 
 		public EpiTreeBinding[] EpiTreeBindings { get; set; }
 
@@ -309,6 +310,8 @@ namespace Ice.Lib.Framework
 
 		private void Fill()
 		{
+			// Nodes removed here move the selection: that is no choice of the user's.
+			filling = true;
 			BeginUpdate();
 			Nodes.Clear();
 			foreach (DataRowView row in view.Source)
@@ -319,6 +322,7 @@ namespace Ice.Lib.Framework
 			}
 			EndUpdate();
 			SelectCurrent();
+			filling = false;
 		}
 
 		private void SelectCurrent()
@@ -333,7 +337,7 @@ namespace Ice.Lib.Framework
 		protected override void OnAfterSelect(TreeViewEventArgs e)
 		{
 			base.OnAfterSelect(e);
-			if (e.Node != null && view != null)
+			if (e.Node != null && view != null && !filling)
 				view.MoveTo((DataRow)e.Node.Tag);
 		}
 	}

@@ -1,6 +1,7 @@
 // Stand-in for the client framework's data view (Ice.Lib.Framework): one table, one current row
 // shared by every control bound to it, its row rules, and the entry it adds to the New menu.
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using Ice.Lib.ExtendedProps;
@@ -15,6 +16,7 @@ namespace Ice.Lib.Framework
 		private readonly List<RowRule> rules = new List<RowRule>();
 		private EpiTransaction trans;
 		private DataRow last;
+		private bool quiet;
 
 		/// <param name="hasNew">The view adds an entry to the New menu.</param>
 		/// <param name="newName">The entry's key.</param>
@@ -39,8 +41,20 @@ namespace Ice.Lib.Framework
 
 		internal DataTable Table { get; private set; }
 
-		/// <summary>While set, a move of the current row raises no EpiViewChanged.</summary>
-		internal bool Quiet { get; set; }
+		/// <summary>
+		/// While set, a move of the current row raises no EpiViewChanged; when it ends, the row then
+		/// current is the one the next move leaves.
+		/// </summary>
+		internal bool Quiet
+		{
+			get { return quiet; }
+			set
+			{
+				quiet = value;
+				if (!value)
+					last = Current;
+			}
+		}
 
 		internal DataRow Current
 		{
@@ -63,8 +77,33 @@ namespace Ice.Lib.Framework
 			Table = table;
 			Source.DataSource = table;
 			Source.CurrentChanged += (sender, e) => CurrentChanged();
+			Source.ListChanged += (sender, e) =>
+			{
+				if (Current == null)
+					ShowCurrent();
+			};
 			table.ColumnChanged += (sender, e) => ApplyRules();
-			table.RowChanged += (sender, e) => ApplyRules();
+			table.RowChanged += (sender, e) => RowChanged(e);
+		}
+
+		/// <summary>
+		/// Ends the current edit; true when a row holds a change. A row whose values were only
+		/// written back by the controls that show them holds none.
+		/// </summary>
+		internal bool EndEdit()
+		{
+			Source.EndEdit();
+			foreach (DataRow row in Table.Rows)
+			{
+				if (row.RowState != DataRowState.Modified)
+					continue;
+				bool changed = false;
+				foreach (DataColumn column in Table.Columns)
+					changed |= !Equals(row[column, DataRowVersion.Original], row[column]);
+				if (!changed)
+					row.AcceptChanges();
+			}
+			return Table.GetChanges() != null;
 		}
 
 		/// <summary>The row of this key, or null.</summary>
@@ -94,6 +133,28 @@ namespace Ice.Lib.Framework
 				rule.Apply(row);
 		}
 
+		/// <summary>
+		/// The bound controls show the current row again when it is read anew or rolled back.
+		/// </summary>
+		private void RowChanged(DataRowChangeEventArgs e)
+		{
+			ApplyRules();
+			if (e.Row == Current && (e.Action == DataRowAction.Commit || e.Action == DataRowAction.Rollback))
+				ShowCurrent();
+		}
+
+		/// <summary>The bound controls show the current row, or are emptied when there is none.</summary>
+		private void ShowCurrent()
+		{
+			foreach (Binding binding in Source.CurrencyManager.Bindings)
+			{
+				if (Current != null)
+					binding.ReadValue();
+				else
+					TypeDescriptor.GetProperties(binding.Control)[binding.PropertyName].SetValue(binding.Control, binding.NullValue);
+			}
+		}
+
 		private void CurrentChanged()
 		{
 			ApplyRules();
@@ -101,7 +162,7 @@ namespace Ice.Lib.Framework
 			if (row == last)
 				return;
 			last = row;
-			if (row != null && !Quiet)
+			if (row != null && !quiet)
 				trans.RaiseViewChanged();
 		}
 	}

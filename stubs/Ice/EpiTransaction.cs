@@ -155,10 +155,7 @@ namespace Ice.Lib.Framework
 		{
 			bool changed = false;
 			foreach (EpiDataView view in views)
-			{
-				view.Source.EndEdit();
-				changed |= view.Table.GetChanges() != null;
-			}
+				changed |= view.EndEdit();
 			if (!changed)
 				return true;
 			try

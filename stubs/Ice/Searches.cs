@@ -68,14 +68,19 @@ namespace Ice.Lib.Searches
 				dialog.CancelButton = cancel;
 				dialog.Controls.Add(grid);
 				dialog.Controls.Add(buttons);
+				dialog.FormClosing += (sender, e) =>
+				{
+					if (dialog.DialogResult != DialogResult.OK)
+						return;
+					List<DataGridViewRow> picked = new List<DataGridViewRow>();
+					foreach (DataGridViewRow row in grid.SelectedRows)
+						picked.Add(row);
+					picked.Sort((a, b) => a.Index.CompareTo(b.Index));
+					foreach (DataGridViewRow row in picked)
+						keys.Add(((DataRowView)row.DataBoundItem)[keyColumn].ToString());
+				};
 				if (dialog.ShowDialog() != DialogResult.OK)
 					return false;
-				List<DataGridViewRow> picked = new List<DataGridViewRow>();
-				foreach (DataGridViewRow row in grid.SelectedRows)
-					picked.Add(row);
-				picked.Sort((a, b) => a.Index.CompareTo(b.Index));
-				foreach (DataGridViewRow row in picked)
-					keys.Add(((DataRowView)row.DataBoundItem)[keyColumn].ToString());
 				return true;
 			}
 		}

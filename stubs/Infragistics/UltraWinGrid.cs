@@ -1,7 +1,8 @@
 // Stand-in for the control suite's grid (Infragistics.Win.UltraWinGrid), which no registry serves:
 // a DataGridView that shows its bound table's columns. The designer's bands and columns are kept.
-// BeforeRowInsert is raised when the user starts a new row, BeforeRowsDeleted when the user deletes
+// BeforeRowInsert is raised when the user enters the new row, BeforeRowsDeleted when the user deletes
 // rows; both honour Cancel.
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -104,22 +105,57 @@ namespace Infragistics.Win.UltraWinGrid
 
 		public UpdateMode UpdateMode { get; set; }
 
+		private bool userMoving;
+
 		public event BeforeRowInsertEventHandler BeforeRowInsert;
 
 		public event BeforeRowsDeletedEventHandler BeforeRowsDeleted;
 
 		/// <summary>
-		/// Starting to edit the grid's new row is starting a new row.
+		/// The user's entering the grid's new row starts a new row; cancelled, the grid adds none of
+		/// its own. The grid's own moves onto its new row, as the list changes, start none.
 		/// </summary>
-		protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+		protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
 		{
-			if (e.RowIndex == NewRowIndex && BeforeRowInsert != null)
+			if (!userMoving)
+				return;
+			userMoving = false;
+			BeforeRowInsertEventArgs args = new BeforeRowInsertEventArgs();
+			BeforeRowInsert?.Invoke(this, args);
+			if (!args.Cancel)
+				base.OnUserAddedRow(e);
+			else if (DataSource is BindingSource)
+				((BindingSource)DataSource).ResetBindings(false);
+		}
+
+		protected override void OnMouseDown(MouseEventArgs e)
+		{
+			ByUser(() => base.OnMouseDown(e));
+		}
+
+		protected override void OnKeyDown(KeyEventArgs e)
+		{
+			ByUser(() => base.OnKeyDown(e));
+		}
+
+		protected override bool ProcessDialogKey(Keys keyData)
+		{
+			bool processed = false;
+			ByUser(() => processed = base.ProcessDialogKey(keyData));
+			return processed;
+		}
+
+		private void ByUser(Action input)
+		{
+			userMoving = true;
+			try
 			{
-				BeforeRowInsertEventArgs args = new BeforeRowInsertEventArgs();
-				BeforeRowInsert(this, args);
-				e.Cancel = args.Cancel;
+				input();
 			}
-			base.OnCellBeginEdit(e);
+			finally
+			{
+				userMoving = false;
+			}
 		}
 
 		protected override void OnUserDeletingRow(DataGridViewRowCancelEventArgs e)
