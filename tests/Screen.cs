@@ -45,6 +45,15 @@ namespace CarrierEntry.Tests
 			Application.DoEvents();
 		}
 
+		/// <summary>Presses a key in the List tab's grid.</summary>
+		public void Press(Keys key)
+		{
+			DataGridView grid = Find<DataGridView>("grdList");
+			grid.GetType().GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+				.Invoke(grid, new object[] { new KeyEventArgs(key) });
+			Application.DoEvents();
+		}
+
 		/// <summary>Types into the control and leaves it, as Tab would.</summary>
 		public bool Type(string name, string text)
 		{

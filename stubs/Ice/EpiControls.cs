@@ -73,7 +73,7 @@ namespace Ice.Lib.Framework
 		void IEpiBound.Bind(EpiTransaction trans, EpiDataView view, string column)
 		{
 			if (view != null)
-				DataBindings.Add("Checked", view.Source, column, true, DataSourceUpdateMode.OnPropertyChanged, false);
+				DataBindings.Add("Checked", view.Source, column, true, DataSourceUpdateMode.OnPropertyChanged);
 		}
 
 		void ISupportInitialize.BeginInit()
@@ -261,6 +261,15 @@ namespace Ice.Lib.Framework
 			DropDownStyle = ComboBoxStyle.DropDownList;
 			DisplayMember = column;
 			DataSource = view.Source;
+			view.Source.CurrentChanged += (sender, e) => ShowPosition(view);
+			view.Source.ListChanged += (sender, e) => ShowPosition(view);
+		}
+
+		/// <summary>The combo shows the current row, also after the rows were replaced.</summary>
+		private void ShowPosition(EpiDataView view)
+		{
+			if (SelectedIndex != view.Source.Position && view.Source.Position < Items.Count)
+				SelectedIndex = view.Source.Position;
 		}
 	}
 

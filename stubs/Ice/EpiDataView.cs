@@ -1,5 +1,6 @@
 // Stand-in for the client framework's data view (Ice.Lib.Framework): one table, one current row
 // shared by every control bound to it, its row rules, and the entry it adds to the New menu.
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
@@ -151,7 +152,10 @@ namespace Ice.Lib.Framework
 				if (Current != null)
 					binding.ReadValue();
 				else
-					TypeDescriptor.GetProperties(binding.Control)[binding.PropertyName].SetValue(binding.Control, binding.NullValue);
+				{
+					PropertyDescriptor property = TypeDescriptor.GetProperties(binding.Control)[binding.PropertyName];
+					property.SetValue(binding.Control, property.PropertyType.IsValueType ? Activator.CreateInstance(property.PropertyType) : null);
+				}
 			}
 		}
 

@@ -30,6 +30,7 @@ namespace Ice.Lib.Framework
 	{
 		private readonly List<EpiDataView> views = new List<EpiDataView>();
 		private readonly Dictionary<string, List<Control>> bound = new Dictionary<string, List<Control>>();
+		private Form host;
 
 		protected EpiTransaction(object sender)
 		{
@@ -254,8 +255,14 @@ namespace Ice.Lib.Framework
 			}
 		}
 
-		/// <summary>Binds the controls under root to the views by their EpiBinding "View.Column".</summary>
-		internal void Bind(Control root)
+		/// <summary>Binds the form's controls to the views by their EpiBinding "View.Column".</summary>
+		internal void Bind(Form form)
+		{
+			host = form;
+			Bind((Control)form);
+		}
+
+		private void Bind(Control root)
 		{
 			foreach (Control control in root.Controls)
 			{
@@ -296,7 +303,19 @@ namespace Ice.Lib.Framework
 			return bound.TryGetValue(binding, out known) ? known : new List<Control>();
 		}
 
+		/// <summary>
+		/// Raises EpiViewChanged once the move that causes it is done, so that its handler's save does
+		/// not change the rows under the control that is still moving.
+		/// </summary>
 		internal void RaiseViewChanged()
+		{
+			if (host != null && host.IsHandleCreated)
+				host.BeginInvoke((Action)OnViewChanged);
+			else
+				OnViewChanged();
+		}
+
+		private void OnViewChanged()
 		{
 			try
 			{

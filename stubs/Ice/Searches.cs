@@ -68,19 +68,21 @@ namespace Ice.Lib.Searches
 				dialog.CancelButton = cancel;
 				dialog.Controls.Add(grid);
 				dialog.Controls.Add(buttons);
-				dialog.FormClosing += (sender, e) =>
+				List<DataGridViewRow> picked = new List<DataGridViewRow>();
+				grid.SelectionChanged += (sender, e) =>
 				{
-					if (dialog.DialogResult != DialogResult.OK)
+					// The grid drops its selection when it loses the focus to OK: the last one is kept.
+					if (grid.SelectedRows.Count == 0)
 						return;
-					List<DataGridViewRow> picked = new List<DataGridViewRow>();
+					picked.Clear();
 					foreach (DataGridViewRow row in grid.SelectedRows)
 						picked.Add(row);
 					picked.Sort((a, b) => a.Index.CompareTo(b.Index));
-					foreach (DataGridViewRow row in picked)
-						keys.Add(((DataRowView)row.DataBoundItem)[keyColumn].ToString());
 				};
 				if (dialog.ShowDialog() != DialogResult.OK)
 					return false;
+				foreach (DataGridViewRow row in picked)
+					keys.Add(((DataRowView)row.DataBoundItem)[keyColumn].ToString());
 				return true;
 			}
 		}

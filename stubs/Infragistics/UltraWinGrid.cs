@@ -113,29 +113,36 @@ namespace Infragistics.Win.UltraWinGrid
 
 		/// <summary>
 		/// The user's entering the grid's new row starts a new row; cancelled, the grid adds none of
-		/// its own. The grid's own moves onto its new row, as the list changes, start none.
+		/// its own. The grid's own moves onto its new row, as the list changes, add none: the grid
+		/// goes back to the list's current row once the change is done.
 		/// </summary>
 		protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
 		{
+			BindingSource list = DataSource as BindingSource;
 			if (!userMoving)
+			{
+				if (list != null)
+					BeginInvoke((Action)(() => ShowPosition(list)));
 				return;
+			}
 			userMoving = false;
 			BeforeRowInsertEventArgs args = new BeforeRowInsertEventArgs();
 			BeforeRowInsert?.Invoke(this, args);
 			if (!args.Cancel)
 				base.OnUserAddedRow(e);
-			else if (DataSource is BindingSource)
-				((BindingSource)DataSource).ResetBindings(false);
+			else if (list != null)
+				list.ResetBindings(false);
+		}
+
+		private void ShowPosition(BindingSource list)
+		{
+			if (list.Position >= 0 && list.Position < RowCount && CurrentCell != null)
+				CurrentCell = Rows[list.Position].Cells[CurrentCell.ColumnIndex];
 		}
 
 		protected override void OnMouseDown(MouseEventArgs e)
 		{
 			ByUser(() => base.OnMouseDown(e));
-		}
-
-		protected override void OnKeyDown(KeyEventArgs e)
-		{
-			ByUser(() => base.OnKeyDown(e));
 		}
 
 		protected override bool ProcessDialogKey(Keys keyData)
@@ -158,12 +165,31 @@ namespace Infragistics.Win.UltraWinGrid
 			}
 		}
 
-		protected override void OnUserDeletingRow(DataGridViewRowCancelEventArgs e)
+		/// <summary>
+		/// The Delete key, out of editing, deletes rows: BeforeRowsDeleted comes first, and cancelled,
+		/// the grid deletes none.
+		/// </summary>
+		protected override void OnKeyDown(KeyEventArgs e)
 		{
-			BeforeRowsDeletedEventArgs args = new BeforeRowsDeletedEventArgs();
-			BeforeRowsDeleted?.Invoke(this, args);
-			e.Cancel = args.Cancel;
-			base.OnUserDeletingRow(e);
+			if (e.KeyCode == Keys.Delete && !IsCurrentCellInEditMode)
+			{
+				BeforeRowsDeletedEventArgs args = new BeforeRowsDeletedEventArgs();
+				BeforeRowsDeleted?.Invoke(this, args);
+				e.Handled = args.Cancel;
+				if (args.Cancel)
+					return;
+			}
+			ByUser(() => base.OnKeyDown(e));
+		}
+
+		/// <summary>
+		/// A row the user selects by its header becomes the current row, which Delete deletes.
+		/// </summary>
+		protected override void OnSelectionChanged(System.EventArgs e)
+		{
+			base.OnSelectionChanged(e);
+			if (SelectedRows.Count == 1 && CurrentCell != null && SelectedRows[0].Index != CurrentCell.RowIndex && !SelectedRows[0].IsNewRow)
+				CurrentCell = SelectedRows[0].Cells[CurrentCell.ColumnIndex];
 		}
 	}
 }
