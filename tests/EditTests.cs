@@ -41,13 +41,16 @@ namespace CarrierEntry.Tests
 		}
 
 		[Fact]
-		public void NewCarrierWithoutAnIdIsRefused()
+		public void NewCarrierWithoutAnIdIsRefusedByTheKeyFieldAndTheServer()
 		{
 			using (Screen screen = new Screen())
 			{
 				screen.Click("NewTool");
+				screen.Click("SaveTool");
+				Assert.Equal("A carrier needs an ID.", screen.Status);
+				Assert.Equal(new[] { "" }, screen.Listed);
 				Assert.False(screen.Type("txtKeyField", ""));
-				Assert.NotEmpty(screen.Status);
+				Assert.Equal("Carrier is required.", screen.Status);
 			}
 		}
 

@@ -2,7 +2,6 @@
 // screen: the form loads its transaction, binds its controls when it loads and dispatches the
 // toolbar's clicks to its OnClick... methods; the launcher runs the form as the main window.
 using System;
-using System.ComponentModel;
 using System.Windows.Forms;
 using Ice.Lib.Searches;
 using Infragistics.Win.UltraWinToolbars;
@@ -72,9 +71,7 @@ namespace Ice.Lib.Framework
 					OnClickNew();
 					break;
 				case "SaveTool":
-					// A key typed but not yet left is validated first, as leaving it would.
-					if (ValidateChildren())
-						OnClickSave();
+					OnClickSave();
 					break;
 				case "DeleteTool":
 					OnClickDelete();

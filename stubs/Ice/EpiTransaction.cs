@@ -74,6 +74,8 @@ namespace Ice.Lib.Framework
 		{
 		}
 
+		/// <summary>Registers the view of the table under its name.</summary>
+		/// <param name="isMainView">Not read: MainDataView names the main view.</param>
 		protected void loadEpiDataView(EpiDataView view, string name, DataTable table, bool isMainView)
 		{
 			view.Load(this, name, table);
@@ -161,7 +163,10 @@ namespace Ice.Lib.Framework
 				return true;
 			try
 			{
-				return adapterUpdate();
+				if (!adapterUpdate())
+					return false;
+				Show(string.Empty);
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -329,9 +334,14 @@ namespace Ice.Lib.Framework
 
 		private bool Fail(string message)
 		{
+			Show(message);
+			return false;
+		}
+
+		private void Show(string message)
+		{
 			if (StatusPanel != null)
 				StatusPanel.Text = message;
-			return false;
 		}
 
 		public void Dispose()

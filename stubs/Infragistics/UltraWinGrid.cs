@@ -101,11 +101,11 @@ namespace Infragistics.Win.UltraWinGrid
 	/// </summary>
 	public class UltraGrid : DataGridView
 	{
+		private bool userMoving;
+
 		public UltraGridLayout DisplayLayout { get; } = new UltraGridLayout();
 
 		public UpdateMode UpdateMode { get; set; }
-
-		private bool userMoving;
 
 		public event BeforeRowInsertEventHandler BeforeRowInsert;
 
@@ -185,7 +185,7 @@ namespace Infragistics.Win.UltraWinGrid
 		/// <summary>
 		/// A row the user selects by its header becomes the current row, which Delete deletes.
 		/// </summary>
-		protected override void OnSelectionChanged(System.EventArgs e)
+		protected override void OnSelectionChanged(EventArgs e)
 		{
 			base.OnSelectionChanged(e);
 			if (SelectedRows.Count == 1 && CurrentCell != null && SelectedRows[0].Index != CurrentCell.RowIndex && !SelectedRows[0].IsNewRow)
