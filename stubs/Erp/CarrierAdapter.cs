@@ -40,12 +40,7 @@ namespace Erp.Adapters
 			object[] values = server.GetByID(id);
 			if (values == null)
 				return false;
-			DataRow row = null;
-			foreach (DataRow loaded in CarrierData.Carrier.Rows)
-			{
-				if (loaded.RowState != DataRowState.Deleted && (string)loaded["Carrier"] == id)
-					row = loaded;
-			}
+			DataRow row = CarrierColumns.Find(CarrierData.Carrier, id);
 			if (row == null)
 				row = CarrierData.Carrier.Rows.Add(values);
 			else

@@ -40,5 +40,16 @@ namespace Erp.BO
 				column.ColumnMapping = MappingType.Attribute;
 			return table;
 		}
+
+		/// <summary>The row of the table, not deleted, with this key; or null.</summary>
+		internal static DataRow Find(DataTable table, string key)
+		{
+			foreach (DataRow row in table.Rows)
+			{
+				if (row.RowState != DataRowState.Deleted && (string)row["Carrier"] == key)
+					return row;
+			}
+			return null;
+		}
 	}
 }

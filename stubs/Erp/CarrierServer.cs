@@ -89,12 +89,7 @@ namespace Erp.Contracts.BO.Carrier
 
 		private DataRow Find(string key)
 		{
-			foreach (DataRow row in store.Carrier.Rows)
-			{
-				if (row.RowState != DataRowState.Deleted && (string)row["Carrier"] == key)
-					return row;
-			}
-			return null;
+			return CarrierColumns.Find(store.Carrier, key);
 		}
 
 		private void Save()
