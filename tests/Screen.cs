@@ -45,12 +45,16 @@ namespace CarrierEntry.Tests
 			Application.DoEvents();
 		}
 
-		/// <summary>Presses a key in the List tab's grid.</summary>
+		/// <summary>
+		/// Presses a key in the List tab's grid as the message loop delivers it: PreProcessMessage,
+		/// then, when that did not handle it, the window's own handling, which raises KeyDown.
+		/// </summary>
 		public void Press(Keys key)
 		{
 			DataGridView grid = Find<DataGridView>("grdList");
-			grid.GetType().GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-				.Invoke(grid, new object[] { new KeyEventArgs(key) });
+			Message message = Message.Create(grid.Handle, 0x100, (IntPtr)key, IntPtr.Zero);
+			if (!grid.PreProcessMessage(ref message))
+				grid.WindowTarget.OnMessage(ref message);
 			Application.DoEvents();
 		}
 
