@@ -41,6 +41,7 @@ namespace CarrierEntry.Tests
 				screen.Type("txtDescription", "Brown");
 				Screen.Answer(1);
 				screen.Click("PrimarySearchTool");
+				Assert.True(screen.Form.ContainsFocus);
 				Assert.Equal(new[] { "FEDEX" }, screen.Listed);
 				screen.Type("txtKeyField", "UPS");
 				Assert.Equal("Brown", screen.Find<TextBox>("txtDescription").Text);

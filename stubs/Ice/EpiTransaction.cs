@@ -241,7 +241,7 @@ namespace Ice.Lib.Framework
 			try
 			{
 				adapterInvokeSearch(opts);
-				if (opts.SearchMode == SearchMode.ShowDialog && !SearchDialog.Pick(PrimaryAdapter.PrimarySearchForm, SearchResult.Tables[0], KeyFieldName, opts.Keys))
+				if (opts.SearchMode == SearchMode.ShowDialog && !SearchDialog.Pick(host, PrimaryAdapter.PrimarySearchForm, SearchResult.Tables[0], KeyFieldName, opts.Keys))
 					return;
 				if (opts.DataSetMode == DataSetMode.NewRowSet)
 				{

@@ -42,7 +42,7 @@ namespace Ice.Lib.Searches
 	internal static class SearchDialog
 	{
 		/// <summary>Adds the keys of the rows picked to keys; false when cancelled.</summary>
-		internal static bool Pick(string title, DataTable found, string keyColumn, List<string> keys)
+		internal static bool Pick(Form owner, string title, DataTable found, string keyColumn, List<string> keys)
 		{
 			using (Form dialog = new Form())
 			{
@@ -79,7 +79,10 @@ namespace Ice.Lib.Searches
 						picked.Add(row);
 					picked.Sort((a, b) => a.Index.CompareTo(b.Index));
 				};
-				if (dialog.ShowDialog() != DialogResult.OK)
+				DialogResult result = dialog.ShowDialog(owner);
+				// The screen takes the focus back, as a window manager would give it on closing.
+				owner.Focus();
+				if (result != DialogResult.OK)
 					return false;
 				foreach (DataGridViewRow row in picked)
 					keys.Add(((DataRowView)row.DataBoundItem)[keyColumn].ToString());
