@@ -92,7 +92,7 @@ namespace CarrierEntry.Tests
 		}
 
 		[Fact]
-		public void UncheckedActiveGivesTheShapeTheWarningLook()
+		public void UncheckedActiveGivesTheShapeTheWarningLookAndAnEmptyScreenItsOwn()
 		{
 			using (Screen screen = new Screen())
 			{
@@ -103,6 +103,9 @@ namespace CarrierEntry.Tests
 				screen.Find<CheckBox>("chkActive").Checked = false;
 				Assert.NotEqual(own, shape.BackColor);
 				screen.Add("DHL", "Express");
+				Assert.Equal(own, shape.BackColor);
+				screen.Find<CheckBox>("chkActive").Checked = false;
+				screen.Click("ClearTool");
 				Assert.Equal(own, shape.BackColor);
 			}
 		}

@@ -81,7 +81,10 @@ namespace Ice.Lib.Framework
 			Source.ListChanged += (sender, e) =>
 			{
 				if (Current == null)
+				{
 					ShowCurrent();
+					ApplyRules();
+				}
 			};
 			table.ColumnChanged += (sender, e) => ApplyRules();
 			table.RowChanged += (sender, e) => RowChanged(e);
