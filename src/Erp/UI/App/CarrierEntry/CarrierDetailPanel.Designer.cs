@@ -112,7 +112,7 @@ namespace Erp.UI.App.CarrierEntry
 			this.txtKeyField.EpiBinding = "Carrier.Carrier";
 			this.txtKeyField.EpiGuid = "46567b2e-6bc0-4967-be35-a0ec6843838f";
 			this.txtKeyField.EpiKeyField = true;
-			this.txtKeyField.EpiLabel = "btnCode";
+			this.txtKeyField.EpiLabel = "btnKeyField";
 			this.txtKeyField.Location = new System.Drawing.Point(138, 24);
 			this.txtKeyField.Name = "txtKeyField";
 			this.txtKeyField.Size = new System.Drawing.Size(99, 20);
